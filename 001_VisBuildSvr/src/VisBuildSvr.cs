@@ -1,5 +1,6 @@
 namespace VisBuildSvr {
     using System.Runtime.InteropServices;
+    using VisBuildSvr.Interop;
     
     
     [System.Runtime.InteropServices.GuidAttribute("736515C1-2D8D-422A-A755-5BCF0F7DF30B")]

@@ -104,5 +104,11 @@ namespace VisBuildSvr.Interop
         /// </summary>
         [DispId(0x6002002c)]
         public virtual extern short EvaluateRule([MarshalAs(UnmanagedType.Interface), In] IStep step, [In, Optional, DefaultParameterValue(false)] bool forDisplay);
+        public virtual extern event BuilderEvents_BuildStartingEventHandler BuildStarting;
+        public virtual extern event BuilderEvents_BuildDoneEventHandler BuildDone;
+        public virtual extern event BuilderEvents_StepStartingEventHandler StepStarting;
+        public virtual extern event BuilderEvents_StepStartedEventHandler StepStarted;
+        public virtual extern event BuilderEvents_StepDoneEventHandler StepDone;
+        public virtual extern event BuilderEvents_BuildMessageEventHandler BuildMessage;
     }
 }

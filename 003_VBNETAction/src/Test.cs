@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic.CompilerServices;
 
-using VisBuildSvr;
+using VisBuildSvr.Interop;
 
 namespace VBNETAction
 {
@@ -13,7 +13,7 @@ namespace VBNETAction
         /// Any exception is caught, logged through Builder and turned into a failed step status
         /// instead of propagating.
         /// </summary>
-        public VisBuildSvr.StepStatusEnum BuildStep(VisBuildSvr.Builder Builder, VisBuildSvr.IStep step)
+        public VisBuildSvr.Interop.StepStatusEnum BuildStep(VisBuildSvr.Interop.Builder Builder, VisBuildSvr.Interop.IStep step)
         {
             try
             {
@@ -23,12 +23,12 @@ namespace VBNETAction
                 Builder.LogMessage(Conversions.ToString(step.get_ExpProperty(Builder, "Msg", (short) 8)), true);
                 // get publically exposed property:
                 Builder.LogMessage(Conversions.ToString(step.get_ExpProperty(Builder, "MyCheck", (short) 11)), true);
-                return VisBuildSvr.StepStatusEnum.vbldStepStatSucceeded;
+                return VisBuildSvr.Interop.StepStatusEnum.vbldStepStatSucceeded;
             }
             catch (System.Exception exc)
             {
                 Builder.LogMessage(exc.Message, true);
-                return VisBuildSvr.StepStatusEnum.vbldStepStatFailed;
+                return VisBuildSvr.Interop.StepStatusEnum.vbldStepStatFailed;
             }
             finally
             {

@@ -1,0 +1,10 @@
+namespace VisBuildSvr.Interop
+{
+    
+    /// <summary>
+    /// Coclass interface of TextLoggerClass.
+    /// </summary>
+    public interface TextLogger : ILogger
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace VisBuildSvr.Interop
+{
+    
+    /// <summary>
+    /// Coclass interface of XMLLoggerClass.
+    /// </summary>
+    public interface XMLLogger : ILogger
+    {
+    }
+}
