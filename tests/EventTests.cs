@@ -38,6 +38,7 @@ public class EventTests
             new object[] { "StepDone", step },
             new object[] { "BuildDone", (BuildCompletionStatusEnum) 2 },
         }, seen);
+        ((IDisposable) events).Dispose();
     }
 
     [Fact]
@@ -65,5 +66,75 @@ public class EventTests
         builder.Events.Raise<BuilderEvents>(sink => sink.BuildStarting());
         Assert.Equal(new[] { "BuildDone", "BuildStarting" }, seen);
         events.BuildStarting -= starting;
+    }
+
+    class Macro : IMacro
+    {
+    }
+
+    [Fact]
+    public void EachApplicationEventReachesItsHandlerAndRefArgumentsComeBack()
+    {
+        var application = new ApplicationObject();
+        var events = ComEvents.For<ApplicationEvents_Event>(application.Wrap<object>());
+        var seen = new List<object[]>();
+        events.PromptPassword += (ref string prompted) => { seen.Add(new object[] { "PromptPassword", prompted }); prompted = "secret"; };
+        events.GlobalSubroutineStepsLoaded += () => seen.Add(new object[] { "GlobalSubroutineStepsLoaded" });
+        events.ProjectSaved += () => seen.Add(new object[] { "ProjectSaved" });
+        events.MacroModified += (modified, type) => seen.Add(new object[] { "MacroModified", modified, type });
+        events.PromptMacroValue += (string name, ref bool flag, ref string value) => { seen.Add(new object[] { "PromptMacroValue", name, flag, value }); flag = true; value = "answer"; };
+        events.ProjectModified += () => seen.Add(new object[] { "ProjectModified" });
+
+        var macro = new Macro();
+        var password = "";
+        var macroFlag = false;
+        var macroValue = "";
+        application.Events.Raise<ApplicationEvents>(sink => sink.PromptPassword(ref password));
+        application.Events.Raise<ApplicationEvents>(sink => sink.GlobalSubroutineStepsLoaded());
+        application.Events.Raise<ApplicationEvents>(sink => sink.ProjectSaved());
+        application.Events.Raise<ApplicationEvents>(sink => sink.MacroModified(macro, ModificationTypeEnum.vbldModUpdate));
+        application.Events.Raise<ApplicationEvents>(sink => sink.PromptMacroValue("NAME", ref macroFlag, ref macroValue));
+        application.Events.Raise<ApplicationEvents>(sink => sink.ProjectModified());
+
+        Assert.Equal("secret", password);
+        Assert.True(macroFlag);
+        Assert.Equal("answer", macroValue);
+        Assert.Equal(new[]
+        {
+            new object[] { "PromptPassword", "" },
+            new object[] { "GlobalSubroutineStepsLoaded" },
+            new object[] { "ProjectSaved" },
+            new object[] { "MacroModified", macro, ModificationTypeEnum.vbldModUpdate },
+            new object[] { "PromptMacroValue", "NAME", false, "" },
+            new object[] { "ProjectModified" },
+        }, seen);
+
+        ((IDisposable) events).Dispose();
+        Assert.Equal(0, application.Events.SinkCount);
+        Assert.Equal(1, application.Events.RefCount);
+    }
+
+    [Fact]
+    public void DisposeUnadvisesEverySinkAndReleasesTheConnectionPoint()
+    {
+        var builder = new BuilderObject();
+        var events = ComEvents.For<BuilderEvents_Event>(builder.Wrap<object>());
+        var seen = new List<string>();
+        events.BuildStarting += () => seen.Add("BuildStarting");
+        events.BuildStarting += () => seen.Add("BuildStarting again");
+        events.BuildDone += status => seen.Add("BuildDone");
+
+        ((IDisposable) events).Dispose();
+        Assert.Equal(0, builder.Events.SinkCount);
+        Assert.Equal(1, builder.Events.RefCount);
+        builder.Events.Raise<BuilderEvents>(sink => sink.BuildStarting());
+        builder.Events.Raise<BuilderEvents>(sink => sink.BuildDone(0));
+        Assert.Empty(seen);
+
+        BuilderEvents_BuildDoneEventHandler done = status => seen.Add("BuildDone");
+        events.BuildDone += done;
+        builder.Events.Raise<BuilderEvents>(sink => sink.BuildDone(0));
+        Assert.Equal(new[] { "BuildDone" }, seen);
+        events.BuildDone -= done;
     }
 }
