@@ -49,6 +49,7 @@ public class EventTests
         var seen = new List<string>();
         BuilderEvents_BuildStartingEventHandler starting = () => seen.Add("BuildStarting");
         BuilderEvents_BuildDoneEventHandler done = status => seen.Add("BuildDone");
+        events.BuildStarting -= starting;
         events.BuildStarting += starting;
         events.BuildDone += done;
 
@@ -112,6 +113,7 @@ public class EventTests
         ((IDisposable) events).Dispose();
         Assert.Equal(0, application.Events.SinkCount);
         Assert.Equal(1, application.Events.RefCount);
+        events.ProjectSaved -= () => { };
     }
 
     [Fact]

@@ -107,8 +107,9 @@ namespace VisBuildSvr.Interop
 			lock (this)
 			{
 				// The count is taken before removal, so a value of 1 means the matching sink is
-				// the last one, which triggers the release below.
-				var count = this.m_aEventSinkHelpers.Count;
+				// the last one, which triggers the release below; with no subscription the list is
+				// null, the count is 0 and nothing happens.
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -166,7 +167,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -216,7 +217,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -268,7 +269,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -318,7 +319,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -366,7 +367,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{

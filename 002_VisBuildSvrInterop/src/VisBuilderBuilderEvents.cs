@@ -101,8 +101,9 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				// This is the size before removal, so 1 marks the last sink.
-				var count = this.m_aEventSinkHelpers.Count;
+				// This is the size before removal, so 1 marks the last sink; with no subscription
+				// it is 0 and nothing happens.
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -157,7 +158,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -209,7 +210,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -259,7 +260,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -309,7 +310,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
@@ -358,7 +359,7 @@ namespace VisBuildSvr.Interop
 		{
 			lock (this)
 			{
-				var count = this.m_aEventSinkHelpers.Count;
+				var count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
 
 				for(int index=0; index < count; ++index)
 				{
