@@ -15,7 +15,7 @@ namespace VisBuildSvr.Interop {
     // Automation interface(s).
 [ComImportAttribute()]
     [GuidAttribute("44740185-C086-4E95-83F9-C9766662F30C")]
-    [TypeLibTypeAttribute(0x10C0)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IBuilder
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace VisBuildSvr.Interop {
         /// land on the wrong server method.
         /// </summary>
         [DispIdAttribute(1610743808)]
-        [TypeLibFuncAttribute(0x0040)]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         int EvaluateStack();
         
         [DispIdAttribute(1610743810)]
@@ -235,7 +235,7 @@ namespace VisBuildSvr.Interop {
     // Automation interface(s).
 [ComImportAttribute()]
     [GuidAttribute("9CCEA46C-072A-4BBA-8009-1ECDB1319424")]
-    [TypeLibTypeAttribute(0x1190)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface IActionLoader
     {
         /// <summary>
@@ -284,7 +284,7 @@ namespace VisBuildSvr.Interop {
     // Automation interface(s).
 [ComImportAttribute()]
     [GuidAttribute("147879D9-1D7A-4585-927A-3410F06A15C5")]
-    [TypeLibTypeAttribute(0x10C0)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IApplication
     {
         /// <summary>
@@ -318,7 +318,7 @@ namespace VisBuildSvr.Interop {
         /// and the expanded text comes back in the same variable. buildObj may be null.
         /// </summary>
         [DispIdAttribute(1610743818)]
-        [TypeLibFuncAttribute(0x0040)]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         VisBuildSvr.Interop.ExpandMacroResultEnum ExpandMacrosEx([In] [MarshalAs(UnmanagedType.BStr)] string input, [In] VisBuildSvr.Interop.UndefMacroTreatmentEnum undefTreatment, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Output, [In] [Optional] [DefaultParameterValue(true)] bool evalScript, [In] [MarshalAs(UnmanagedType.Interface)] VisBuildSvr.Interop.Builder buildObj = null);
         
         /// <summary>
@@ -326,7 +326,7 @@ namespace VisBuildSvr.Interop {
         /// object that must be cast.
         /// </summary>
         [DispIdAttribute(1610743819)]
-        [TypeLibFuncAttribute(0x0040)]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         VisBuildSvr.Interop.ExpandMacroResultEnum ExpandMacrosEx2([In] [MarshalAs(UnmanagedType.BStr)] string input, [In] VisBuildSvr.Interop.UndefMacroTreatmentEnum undefTreatment, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Output, [In] [Optional] [DefaultParameterValue(true)] bool evalScript, [In] [MarshalAs(UnmanagedType.Interface)] VisBuildSvr.Interop.Builder buildObj = null);
         
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -14,10 +14,10 @@ namespace VisBuildSvr.Interop
     public class BuilderClass : IBuilder, Builder, BuilderEvents_Event
     {
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member hidden in the type library; it stays callable through
+        /// TypeLibFunc marks this member hidden in the type library; it stays callable through
         /// its DispId.
         /// </summary>
-        [DispId(0x60020000), TypeLibFunc((short) 0x40)]
+        [DispId(0x60020000), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int EvaluateStack();
         [DispId(0x60020002)]
         public virtual extern bool RegisterKey([MarshalAs(UnmanagedType.BStr), In] string Name, [MarshalAs(UnmanagedType.BStr), In] string key);

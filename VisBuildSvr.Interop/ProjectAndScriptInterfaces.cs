@@ -147,14 +147,14 @@ namespace VisBuildSvr.Interop
         }
         
         /// <summary>
-        /// Read-only here; the flag value 64 on the getter marks it as hidden in the type library.
+        /// Read-only here; the hidden flag on the getter marks it as hidden in the type library.
         /// </summary>
         [DispId(1610743822)]
         EncryptionLevelEnum Encryption
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1610743822)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -181,11 +181,11 @@ namespace VisBuildSvr.Interop
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1610743825)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1610743825)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -194,11 +194,11 @@ namespace VisBuildSvr.Interop
         int EditIndex
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1610743827)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1610743827)]
             [param: In]
             set;
@@ -360,7 +360,7 @@ namespace VisBuildSvr.Interop
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

@@ -46,7 +46,7 @@ namespace VisBuildSvr.Interop
         vbldStepCount,
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("F6C99819-79BA-4F0C-B362-67AD88268791")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F6C99819-79BA-4F0C-B362-67AD88268791")]
     public class TextLoggerClass : ILogger, TextLogger
     {
         /// <summary>
@@ -70,7 +70,7 @@ namespace VisBuildSvr.Interop
         vbldUndefLeave,
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("765DC01B-6A4A-4026-BE51-4FC82E20F1CC")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("765DC01B-6A4A-4026-BE51-4FC82E20F1CC")]
     public class XMLLoggerClass : ILogger, XMLLogger
     {
         /// <summary>

@@ -16,14 +16,14 @@ namespace VisBuildSvr.Interop
     #region IStep
 
     /// <summary>
-    /// TypeLibType 0x10c0 marks the interface dual, dispatchable and non-extensible, so early-bound
+    /// TypeLibType marks the interface dual, dispatchable and non-extensible, so early-bound
     /// calls go through the vtable in declaration order. Each accessor takes its own slot, so
     /// adding, removing or reordering a member shifts every later slot and sends calls to the wrong
     /// server method.
     /// </summary>
     [
         ComImport, Guid("B1995E1B-58B8-438A-9BEF-DE3CCE66E568"),
-        TypeLibType((short) 0x10c0)
+        TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)
     ]
     public interface IStep
     {
@@ -154,7 +154,7 @@ namespace VisBuildSvr.Interop
     /// Follows the same dual-interface slot-order rule as IStep. Inheriting IEnumerable lets
     /// foreach walk the steps through GetEnumerator below.
     /// </summary>
-    [ComImport, Guid("32F705DE-3C4A-4A4E-9716-F1C2143837E5"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("32F705DE-3C4A-4A4E-9716-F1C2143837E5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface ISteps : IEnumerable
     {
         [DispId(0x60020000)]
@@ -173,11 +173,11 @@ namespace VisBuildSvr.Interop
         [DispId(0x60020004)]
         void Clear();
         /// <summary>
-        /// TypeLibFunc 0x40 hides Encryption from type-library browsers, but it stays callable from
+        /// TypeLibFunc hides Encryption from type-library browsers, but it stays callable from
         /// .NET.
         /// </summary>
         [DispId(0x60020005)]
-        EncryptionLevelEnum Encryption { [DispId(0x60020005), TypeLibFunc((short) 0x40)] get; }
+        EncryptionLevelEnum Encryption { [DispId(0x60020005), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         /// <summary>
         /// DispId 0 makes this indexer the collection's default member, so a late-bound steps(i)
@@ -189,11 +189,11 @@ namespace VisBuildSvr.Interop
         [DispId(0x60020007)]
         int Count { [DispId(0x60020007)] get; }
         /// <summary>
-        /// DispId -4 is DISPID_NEWENUM, and TypeLibFunc 1 marks the method restricted. The custom
+        /// DispId -4 is DISPID_NEWENUM, and TypeLibFunc marks the method restricted. The custom
         /// marshaler wraps the server's IEnumVARIANT as an IEnumerator, so each item arrives as
         /// object and needs a cast to IStep.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 1)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
@@ -202,7 +202,7 @@ namespace VisBuildSvr.Interop
         /// Hidden like Encryption; takes XML text, a position and an indent level, the same kinds
         /// of values as IStep.Index and IStep.Indent, and returns an int.
         /// </summary>
-        [DispId(0x60020009), TypeLibFunc((short) 0x40)]
+        [DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int InsertXML([MarshalAs(UnmanagedType.BStr), In] string xmlstr, [In] int Index, [In] int Indent);
         #endregion // InsertXML
 
@@ -274,10 +274,10 @@ namespace VisBuildSvr.Interop
     #region MacroFilterEnum
 
     /// <summary>
-    /// TypeLibType 0x10 hides this enum from type-library browsers; its single member is 0.
+    /// TypeLibType hides this enum from type-library browsers; its single member is 0.
     /// </summary>
     [
-        TypeLibType((short) 0x10), 
+        TypeLibType(TypeLibTypeFlags.FHidden), 
         Guid("C8FAC1E5-2FDB-4252-9C1D-008C39428A19")
     ]
     public enum MacroFilterEnum
@@ -310,7 +310,7 @@ namespace VisBuildSvr.Interop
     /// <summary>
     /// Hidden from type-library browsers, as MacroFilterEnum is.
     /// </summary>
-    [Guid("4A4036D6-6E76-44D8-9EF5-D2211022B510"), TypeLibType((short) 16)]
+    [Guid("4A4036D6-6E76-44D8-9EF5-D2211022B510"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public enum ModificationTypeEnum
     {
         vbldModAdd = 0,
