@@ -37,16 +37,9 @@ namespace VisBuildSvr.Interop
 
 	private void Init()
 	{
-		UCOMIConnectionPoint tmp;
-		// The sixteen bytes form the interface ID that FindConnectionPoint looks up on the
-		// container.
-		Guid guid = new Guid(new byte[] {
-		(byte)(0xBA), (byte)(0x9D), (byte)(0x51), (byte)(0xDD),
-		(byte)(0x92), (byte)(0x8D), (byte)(0xAC), (byte)(0x4E),
-		(byte)(0x87), (byte)(0xB2), (byte)(0xB4), (byte)(0xEC),
-		(byte)(0xBC), (byte)(0xFE), (byte)(0xD2), (byte)(0xF4)});
-		m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-		m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+		// The interface ID that FindConnectionPoint looks up on the container.
+		Guid guid = typeof(ApplicationEvents).GUID;
+		m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 		// Init only runs while the connection point is null, and the list is null at those times
 		// too, so no live sink is discarded here.
 		m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -35,16 +35,9 @@ namespace VisBuildSvr.Interop
 
 	private void Init()
 	{
-		UCOMIConnectionPoint tmp;
-		// The sixteen bytes form the interface ID of the event interface whose connection point is
-		// requested.
-		Guid guid = new Guid(new byte[] {
-		(byte)(0x13), (byte)(0x84), (byte)(0xDF), (byte)(0xD5),
-		(byte)(0x34), (byte)(0x1F), (byte)(0x7A), (byte)(0x45),
-		(byte)(0xAB), (byte)(0xD2), (byte)(0x6A), (byte)(0x6F),
-		(byte)(0x92), (byte)(0x03), (byte)(0x95), (byte)(0x75)});
-		m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-		m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+		// The interface ID of the event interface whose connection point is requested.
+		Guid guid = typeof(BuilderEvents).GUID;
+		m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 		// A fresh list is made only together with a fresh connection point, so the two never get
 		// out of step.
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
