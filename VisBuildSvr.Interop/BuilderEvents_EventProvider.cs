@@ -410,11 +410,11 @@ namespace VisBuildSvr.Interop
             if (m_StepStartedDelegate != null) { m_StepStartedDelegate(step); return; }
         }
         /// <summary>
-        /// flag is ref, so a value the handler assigns is returned to the source.
+        /// skip is ref, so a value the handler assigns is returned to the source.
         /// </summary>
-        public void StepStarting(IStep step, ref bool flag)
+        public void StepStarting(IStep step, ref bool skip)
         {
-            if (m_StepStartingDelegate != null) { m_StepStartingDelegate(step, ref flag); return; }
+            if (m_StepStartingDelegate != null) { m_StepStartingDelegate(step, ref skip); return; }
         }
         /// <summary>
         /// Passes the completion status straight to the handler.
