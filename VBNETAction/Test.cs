@@ -20,9 +20,9 @@ namespace VBNETAction
                 Builder.LogMessage("Hello from VB.NET custom action in project ", true);
 
                 // get a mapped property from the Properties collection:
-                Builder.LogMessage(Conversions.ToString(step.get_ExpProperty(Builder, "Msg", (short) 8)), true);
+                Builder.LogMessage(Conversions.ToString(step.get_ExpProperty(Builder, "Msg", (short) VarEnum.VT_BSTR)), true);
                 // get publically exposed property:
-                Builder.LogMessage(Conversions.ToString(step.get_ExpProperty(Builder, "MyCheck", (short) 11)), true);
+                Builder.LogMessage(Conversions.ToString(step.get_ExpProperty(Builder, "MyCheck", (short) VarEnum.VT_BOOL)), true);
                 return VisBuildSvr.Interop.StepStatusEnum.vbldStepStatSucceeded;
             }
             catch (System.Exception exc)
