@@ -2,15 +2,8 @@
 
 namespace VisBuildSvr.Interop {
     
-#line 1
     using System;
     using System.Runtime.InteropServices;
-
-
-#line default
-#line hidden
-#region Secondary VisBuildSvr.Interop declarations
-    #line hidden
 
     // Automation interface(s).
 [ComImportAttribute()]
@@ -216,21 +209,12 @@ namespace VisBuildSvr.Interop {
         [DispIdAttribute(1610743852)]
         short EvaluateRule([In] [MarshalAs(UnmanagedType.Interface)] VisBuildSvr.Interop.IStep step, [In] bool forDisplay = false);
     }
-
-    #endregion
 }
 
 namespace VisBuildSvr.Interop {
     
-#line 1
     using System;
     using System.Runtime.InteropServices;
-
-
-#line default
-#line hidden
-#region Secondary VisBuildSvr.Interop declarations
-    #line hidden
 
     // Automation interface(s).
 [ComImportAttribute()]
@@ -265,21 +249,12 @@ namespace VisBuildSvr.Interop {
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_SysAction([In] [MarshalAs(UnmanagedType.BStr)] string Name, out bool isXML, out bool runsProgram, [Out] [MarshalAs(UnmanagedType.BStr)] out string defProp);
     }
-
-    #endregion
 }
 
 namespace VisBuildSvr.Interop {
     
-#line 1
     using System;
     using System.Runtime.InteropServices;
-
-
-#line default
-#line hidden
-#region Secondary VisBuildSvr.Interop declarations
-    #line hidden
 
     // Automation interface(s).
 [ComImportAttribute()]
@@ -347,6 +322,4 @@ namespace VisBuildSvr.Interop {
         [DispIdAttribute(1610743826)]
         void InitPassedMacros();
     }
-
-    #endregion
 }
