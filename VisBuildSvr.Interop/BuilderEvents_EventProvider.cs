@@ -242,7 +242,7 @@ namespace VisBuildSvr.Interop
 				m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
 				aEventSinkHelper.m_dwCookie = dwCookie;
 
-				// The handler's flag assignment returns to the source through the sink's ref
+				// The handler's skip assignment returns to the source through the sink's ref
 				// parameter.
 				aEventSinkHelper.m_StepStartingDelegate = value;
 

@@ -147,7 +147,7 @@ namespace VisBuildSvr.Interop
         }
         
         /// <summary>
-        /// Read-only here; the hidden flag on the getter marks it as hidden in the type library.
+        /// Read-only here; the getter is hidden in the type library.
         /// </summary>
         [DispId(1610743822)]
         EncryptionLevelEnum Encryption
